@@ -1,0 +1,11 @@
+namespace TicTacToe
+{
+    internal static class Program
+    {
+        [System.STAThread]
+        private static void Main()
+        {
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
