@@ -263,92 +263,77 @@ namespace TicTacToe
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[2], "o", false) == 0 & Operators.CompareString(strPosition[3], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[2], "o", false) == 0 & Operators.CompareString(strPosition[3], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[4], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[6], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[4], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[6], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[4], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[6], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[4], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[6], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[7], "x", false) == 0 & Operators.CompareString(strPosition[8], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[7], "x", false) == 0 & Operators.CompareString(strPosition[8], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[7], "o", false) == 0 & Operators.CompareString(strPosition[8], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[7], "o", false) == 0 & Operators.CompareString(strPosition[8], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[1], "x", false) == 0 & Operators.CompareString(strPosition[4], "x", false) == 0 & Operators.CompareString(strPosition[7], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[1], "x", false) == 0 & Operators.CompareString(strPosition[4], "x", false) == 0 & Operators.CompareString(strPosition[7], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[4], "o", false) == 0 & Operators.CompareString(strPosition[7], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[4], "o", false) == 0 & Operators.CompareString(strPosition[7], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[2], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[8], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[2], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[8], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[2], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[8], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[2], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[8], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[3], "x", false) == 0 & Operators.CompareString(strPosition[6], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[3], "x", false) == 0 & Operators.CompareString(strPosition[6], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[3], "o", false) == 0 & Operators.CompareString(strPosition[6], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[3], "o", false) == 0 & Operators.CompareString(strPosition[6], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[1], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[1], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[9], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[1], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[9], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[3], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[7], "x", false) == 0)
+            else if (Operators.CompareString(strPosition[3], "x", false) == 0 & Operators.CompareString(strPosition[5], "x", false) == 0 & Operators.CompareString(strPosition[7], "x", false) == 0)
             {
                 Interaction.MsgBox("Player 1 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
             }
-
-            if (Operators.CompareString(strPosition[3], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[7], "o", false) == 0)
+            else if (Operators.CompareString(strPosition[3], "o", false) == 0 & Operators.CompareString(strPosition[5], "o", false) == 0 & Operators.CompareString(strPosition[7], "o", false) == 0)
             {
                 Interaction.MsgBox("Player 2 Wins!", MsgBoxStyle.OkOnly, null);
                 EndGame();
@@ -368,7 +353,7 @@ namespace TicTacToe
 
         public void CheckDraw()
         {
-            if (DrawCounter == 9)
+            if (DrawCounter == 9 & strExit == null)
             {
                 Interaction.MsgBox("The Game Ended in a Draw", MsgBoxStyle.OkOnly, null);
                 EndGame();

@@ -77,6 +77,16 @@ namespace TicTacToe.Tests
             Assert.Equal(moves.Split().Concat(new[] { result, PlayAgain }), messages);
         }
 
+        [Theory]
+        [InlineData("TL TM TR ML MM MR BM BL BR")]
+        [InlineData("ML MM BL MR TM BM TR BR TL")]
+        public void AWinOnTheNinthMoveOrOnTwoLinesIsAnnouncedAndAskedOnce(string moves)
+        {
+            var messages = new List<string>();
+            Play(messages, moves.Split());
+            Assert.Equal(moves.Split().Concat(new[] { "Player 1 Wins!", PlayAgain }), messages);
+        }
+
         [Fact]
         public void NineMarksWithNoLineAreADraw()
         {
