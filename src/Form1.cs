@@ -343,7 +343,7 @@ namespace TicTacToe
         public void EndGame()
         {
             strExit = Conversions.ToString((int)Interaction.MsgBox("Do you want to play again?", MsgBoxStyle.YesNo, null));
-            if (Conversions.ToDouble(strExit) == 6d)
+            if (Conversions.ToDouble(strExit) == (int)MsgBoxResult.Yes)
                 System.Windows.Forms.Application.Restart();
             else
             {
